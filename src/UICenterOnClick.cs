@@ -7,32 +7,32 @@ using UnityEngine;
 {
 	private void OnClick()
 	{
-		UICenterOnChild myComponent = NGUITools.FindInParents<UICenterOnChild>(base.gameObject);
-		UIPanel myComponent2 = NGUITools.FindInParents<UIPanel>(base.gameObject);
+		UICenterOnChild center = NGUITools.FindInParents<UICenterOnChild>(base.gameObject);
+		UIPanel panel = NGUITools.FindInParents<UIPanel>(base.gameObject);
 		// A centring helper wins even when disabled, and then nothing scrolls.
-		if (myComponent != null)
+		if (center != null)
 		{
-			if (myComponent.enabled)
+			if (center.enabled)
 			{
-				myComponent.CenterOn(base.transform);
+				center.CenterOn(base.transform);
 			}
 		}
-		else if (myComponent2 != null && myComponent2.clipping != UIDrawCall.Clipping.None)
+		else if (panel != null && panel.clipping != UIDrawCall.Clipping.None)
 		{
-			UIScrollView component = myComponent2.GetComponent<UIScrollView>();
+			UIScrollView scrollView = panel.GetComponent<UIScrollView>();
 			// Negating the item's point in panel space gives the panel position that puts the item
 			// at the panel's origin.
-			Vector3 vector = -myComponent2.cachedTransform.InverseTransformPoint(base.transform.position);
+			Vector3 target = -panel.cachedTransform.InverseTransformPoint(base.transform.position);
 			// Locked axes keep their current position.
-			if (!component.canMoveHorizontally)
+			if (!scrollView.canMoveHorizontally)
 			{
-				vector.x = myComponent2.cachedTransform.localPosition.x;
+				target.x = panel.cachedTransform.localPosition.x;
 			}
-			if (!component.canMoveVertically)
+			if (!scrollView.canMoveVertically)
 			{
-				vector.y = myComponent2.cachedTransform.localPosition.y;
+				target.y = panel.cachedTransform.localPosition.y;
 			}
-			SpringPanel.Begin(myComponent2.cachedGameObject, vector, 6f);
+			SpringPanel.Begin(panel.cachedGameObject, target, 6f);
 		}
 	}
 	[ContextMenu("OnClick")]
