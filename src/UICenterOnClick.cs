@@ -7,14 +7,14 @@ using UnityEngine;
 {
 	private void OnClick()
 	{
-		UICenterOnChild center = NGUITools.FindInParents<UICenterOnChild>(base.gameObject);
-		UIPanel panel = NGUITools.FindInParents<UIPanel>(base.gameObject);
+		UICenterOnChild center = NGUITools.FindInParents<UICenterOnChild>(gameObject);
+		UIPanel panel = NGUITools.FindInParents<UIPanel>(gameObject);
 		// A centring helper wins even when disabled, and then nothing scrolls.
 		if (center != null)
 		{
 			if (center.enabled)
 			{
-				center.CenterOn(base.transform);
+				center.CenterOn(transform);
 			}
 		}
 		else if (panel != null && panel.clipping != UIDrawCall.Clipping.None)
@@ -22,7 +22,7 @@ using UnityEngine;
 			UIScrollView scrollView = panel.GetComponent<UIScrollView>();
 			// Negating the item's point in panel space gives the panel position that puts the item
 			// at the panel's origin.
-			Vector3 target = -panel.cachedTransform.InverseTransformPoint(base.transform.position);
+			Vector3 target = -panel.cachedTransform.InverseTransformPoint(transform.position);
 			// Locked axes keep their current position.
 			if (!scrollView.canMoveHorizontally)
 			{
